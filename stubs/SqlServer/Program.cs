@@ -222,26 +222,23 @@ class Tds
         byte tipo = r.ReadByte();
         switch (tipo)
         {
-            case 0xE7: case 0xEF: case 0xA7: case 0xAF:
+            case 0xE7: case 0xA7:
             {
                 ushort maximo = r.ReadUInt16();
                 r.ReadBytes(5);
                 byte[] b = maximo == 0xFFFF ? LeePlp(r) : LeeCorto(r);
-                Encoding codificacion = tipo == 0xE7 || tipo == 0xEF ? Encoding.Unicode : CP1252;
+                Encoding codificacion = tipo == 0xE7 ? Encoding.Unicode : CP1252;
                 return Parametro(NpgsqlDbType.Text, b == null ? null : codificacion.GetString(b));
             }
-            case 0x63: case 0x23: case 0x22:
+            case 0x63:
             {
+                // NTEXT: SqlClient sends a statement of over 4,000 characters so.
                 r.ReadInt32();
-                if (tipo != 0x22)
-                    r.ReadBytes(5);
+                r.ReadBytes(5);
                 int n = r.ReadInt32();
-                byte[] b = n == -1 ? null : r.ReadBytes(n);
-                if (tipo == 0x22)
-                    return Parametro(NpgsqlDbType.Bytea, b);
-                return Parametro(NpgsqlDbType.Text, b == null ? null : (tipo == 0x63 ? Encoding.Unicode : CP1252).GetString(b));
+                return Parametro(NpgsqlDbType.Text, n == -1 ? null : Encoding.Unicode.GetString(r.ReadBytes(n)));
             }
-            case 0xA5: case 0xAD:
+            case 0xA5:
                 return Parametro(NpgsqlDbType.Bytea, r.ReadUInt16() == 0xFFFF ? LeePlp(r) : LeeCorto(r));
             case 0x26:
             {
@@ -249,26 +246,6 @@ class Tds
                 byte n = r.ReadByte();
                 long? v = n == 0 ? null : n == 1 ? r.ReadByte() : n == 2 ? r.ReadInt16() : n == 4 ? r.ReadInt32() : r.ReadInt64();
                 return n == 8 ? Parametro(NpgsqlDbType.Bigint, v) : Parametro(NpgsqlDbType.Integer, v == null ? null : (int)v);
-            }
-            case 0x6A: case 0x6C:
-            {
-                r.ReadByte(); r.ReadByte();
-                byte escala = r.ReadByte();
-                byte n = r.ReadByte();
-                if (n == 0)
-                    return Parametro(NpgsqlDbType.Numeric, null);
-                bool positivo = r.ReadByte() == 1;
-                decimal v = (decimal)new BigInteger(r.ReadBytes(n - 1), isUnsigned: true) / (decimal)Math.Pow(10, escala);
-                return Parametro(NpgsqlDbType.Numeric, positivo ? v : -v);
-            }
-            case 0x68:
-                r.ReadByte();
-                return Parametro(NpgsqlDbType.Boolean, r.ReadByte() == 0 ? null : r.ReadByte() != 0);
-            case 0x6D:
-            {
-                r.ReadByte();
-                byte n = r.ReadByte();
-                return Parametro(NpgsqlDbType.Double, n == 0 ? null : n == 4 ? r.ReadSingle() : r.ReadDouble());
             }
             default:
                 throw new NotSupportedException("TDS parameter type 0x" + tipo.ToString("X2") + " is not supported");

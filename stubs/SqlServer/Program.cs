@@ -341,13 +341,15 @@ class Tds
         var w = new BinaryWriter(s);
         var tipos = new Type[columnas];
         var escalas = new int[columnas];
+        var enteros = new byte[columnas];
         w.Write((byte)0x81); w.Write((ushort)columnas);
         for (int c = 0; c < columnas; c++)
         {
             Type t = tipos[c] = lector.GetFieldType(c);
             w.Write(0); w.Write((ushort)0x0001);
-            if (t == typeof(int) || t == typeof(short) || t == typeof(long))
-                w.Write(new byte[] { 0x26, (byte)(t == typeof(int) ? 4 : t == typeof(short) ? 2 : 8) });
+            enteros[c] = (byte)(t == typeof(int) ? 4 : t == typeof(short) ? 2 : t == typeof(long) ? 8 : 0);
+            if (enteros[c] > 0)
+                w.Write(new byte[] { 0x26, enteros[c] });
             else if (t == typeof(decimal))
             {
                 escalas[c] = filas.Select(f => f[c] is decimal d ? (decimal.GetBits(d)[3] >> 16) & 0xFF : 0).DefaultIfEmpty(0).Max();
@@ -369,15 +371,13 @@ class Tds
             for (int c = 0; c < columnas; c++)
             {
                 object v = fila[c] is DBNull ? null : fila[c];
-                Type t = tipos[c];
-                if (t == typeof(int) || t == typeof(short) || t == typeof(long))
+                if (enteros[c] > 0)
                 {
-                    byte n = (byte)(t == typeof(int) ? 4 : t == typeof(short) ? 2 : 8);
-                    w.Write(v == null ? (byte)0 : n);
+                    w.Write(v == null ? (byte)0 : enteros[c]);
                     if (v != null)
-                        w.Write(BitConverter.GetBytes(Convert.ToInt64(v)), 0, n);
+                        w.Write(BitConverter.GetBytes(Convert.ToInt64(v)), 0, enteros[c]);
                 }
-                else if (t == typeof(decimal))
+                else if (tipos[c] == typeof(decimal))
                 {
                     w.Write(v == null ? (byte)0 : (byte)17);
                     if (v == null)

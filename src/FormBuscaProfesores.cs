@@ -375,6 +375,9 @@ namespace BuscaProfesores
         {
             pictureBoxSELECCIONADOR.Visible = false;
 
+            // A photo of the page it leaves is released; the placeholder it shares stays.
+            if (pictureBox1.Image != obtenSIN_FOTO(0).Image)
+                pictureBox1.Image?.Dispose();
             pictureBox1.Image = null;
             pictureBox1.Refresh();
             labelRPE1.Text = "";
@@ -382,6 +385,8 @@ namespace BuscaProfesores
             labelESTADO1.Text = "";
             labelMATERIA1.Text = "";
 
+            if (pictureBox2.Image != obtenSIN_FOTO(1).Image)
+                pictureBox2.Image?.Dispose();
             pictureBox2.Image = null;
             pictureBox2.Refresh();
             labelRPE2.Text = "";
@@ -389,6 +394,8 @@ namespace BuscaProfesores
             labelESTADO2.Text = "";
             labelMATERIA2.Text = "";
 
+            if (pictureBox3.Image != obtenSIN_FOTO(2).Image)
+                pictureBox3.Image?.Dispose();
             pictureBox3.Image = null;
             pictureBox3.Refresh();
             labelRPE3.Text = "";
@@ -396,6 +403,8 @@ namespace BuscaProfesores
             labelESTADO3.Text = "";
             labelMATERIA3.Text = "";
 
+            if (pictureBox4.Image != obtenSIN_FOTO(3).Image)
+                pictureBox4.Image?.Dispose();
             pictureBox4.Image = null;
             pictureBox4.Refresh();
             labelRPE4.Text = "";

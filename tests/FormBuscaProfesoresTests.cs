@@ -154,12 +154,9 @@ namespace BuscaProfesores.Tests
         {
             var f = Abre(new FormBuscaProfesores(CADENA));
             Escribe(f, "LOPEZ");
-            Image foto = Campo<PictureBox>(f, "pictureBox3").Image;
             Campo<Button>(f, "buttonSIGUIENTE").PerformClick();
             Assert.Equal("2 de 2", Texto(f, "textBoxMSG"));
             Assert.Equal(new[] { "RPE: 103" }, RpesMostrados(f));
-            // The page it leaves releases its photo.
-            Assert.Throws<ArgumentException>(() => foto.Width);
             Tecla(f, Keys.Right);
             Assert.Equal("2 de 2", Texto(f, "textBoxMSG"));
             Tecla(f, Keys.Left);

@@ -296,6 +296,7 @@ class Tds
     byte[] Ejecuta(string sql, List<NpgsqlParameter> parametros, bool rpc)
     {
         byte fin = rpc ? (byte)0xFE : (byte)0xFD;
+        byte paso = rpc ? (byte)0xFF : (byte)0xFD;
         var s = new MemoryStream();
         try
         {
@@ -308,10 +309,10 @@ class Tds
                 if (lector.FieldCount == 0)
                     continue;
                 conFilas = true;
-                EscribeResultado(s, lector, rpc ? (byte)0xFF : (byte)0xFD);
+                EscribeResultado(s, lector, paso);
             } while (lector.NextResult());
             if (!conFilas && lector.RecordsAffected >= 0)
-                s.Write(Done(rpc ? (byte)0xFF : (byte)0xFD, 0x11, lector.RecordsAffected));
+                s.Write(Done(paso, 0x11, lector.RecordsAffected));
         }
         catch (NpgsqlException e)
         {

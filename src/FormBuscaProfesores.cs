@@ -13,10 +13,10 @@ namespace BuscaProfesores
         DataTable PROFESORES = new DataTable();
 
         int INDICE = 0;
-        public decimal RPE_ENCONTRADO = (decimal)-1;
+        public decimal RPE_ENCONTRADO = -1;
         public string NOMBRE_ENCONTRADO = "";
 
-        public decimal RPE_ACTUAL = (decimal)-1; // Para Actuales
+        public decimal RPE_ACTUAL = -1; // Para Actuales
 
         /// <summary>
         /// Countdown of timer ticks left before a search. The typing handler overwrites it with 5
@@ -310,7 +310,7 @@ namespace BuscaProfesores
         Bitmap obtenFoto(byte[] b_foto)
         {
             MemoryStream memoriastream = new MemoryStream(b_foto);
-            return new Bitmap((Stream)memoriastream);
+            return new Bitmap(memoriastream);
         }
 
         /// <summary>
@@ -491,10 +491,10 @@ namespace BuscaProfesores
             bool se_puede_cerrar = true;
 
             // Para Actuales
-            if (RPE_ACTUAL != (decimal)-1)
+            if (RPE_ACTUAL != -1)
                 if (RPE_ACTUAL == RPE_ENCONTRADO)
                 {
-                    RPE_ENCONTRADO = (decimal)-1;
+                    RPE_ENCONTRADO = -1;
                     NOMBRE_ENCONTRADO = "";
                     se_puede_cerrar = false;
                     MessageBox.Show("El Profesor que Sustutuye debe ser diferente al Actual.", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -661,7 +661,6 @@ namespace BuscaProfesores
         private System.Windows.Forms.Label labelSalir;
         private System.Windows.Forms.Label labelTipoBusqueda;
         private System.Windows.Forms.TextBox textBoxBusqueda;
-        private escolarDataSet escolarDataSet;
         private System.Windows.Forms.PictureBox pictureBoxSIN_FOTO1;
         private System.Windows.Forms.PictureBox pictureBoxSIN_FOTO2;
         private System.Windows.Forms.Label labelMATERIA4;

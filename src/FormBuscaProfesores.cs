@@ -245,7 +245,7 @@ namespace BuscaProfesores
             DataTable FOTOS = fotografiasTableAdapter.GetData(mi_RPES[0], mi_RPES[1], mi_RPES[2], mi_RPES[3]);
 
             // MOSTRAR FOTOS
-            for (int i = 0, j = 0; i < 4; i++)
+            for (int i = 0; i < 4; i++)
             {
                 if (i < FOTOS.Rows.Count)
                 {

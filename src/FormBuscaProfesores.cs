@@ -137,10 +137,7 @@ namespace BuscaProfesores
         {
             EMPEZAR_A_BUSCAR = 5;
 
-            if (!timerEmpezarABuscar.Enabled)
-                timerEmpezarABuscar.Start();
-            else
-                timerEmpezarABuscar.Start();
+            timerEmpezarABuscar.Start();
 
         }
 
